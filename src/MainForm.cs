@@ -266,7 +266,7 @@ namespace SolvoRio.IXNEDEX.ROT
 
         private void Inquiry_Export_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Form SelectedForm = new SolvoRio.IXNEDEX.ROT.ROTModule.Inquiry("Export", ref ltrue);
+            Form SelectedForm = new SolvoRio.IXNEDEX.ROT.ROTModule.Inquiry("EXPORT", ref ltrue);
             if (ltrue == true) FormControl.OpenWinForm(this, "Inquiry - Export", ref SelectedForm);
         }
 

@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using SolvoRio.Library.DBComponents;
+
+namespace SolvoRio.IXNEDEX.StandardForm
+{
+    /// <summary>
+    /// The base of the child forms: one table, loaded from a parameterised SELECT into a grid, and a
+    /// strip with Save and room for the child's one action. Read-only until the child names the
+    /// columns that may be edited.
+    /// </summary>
+    public partial class GridForm : Form
+    {
+        protected DBMethods DBConnect = new DBMethods();
+        protected DataSet TableDataset = new DataSet();
+        protected DataTable Table;
+        string TableName = "";
+        string SelectCmd = "";
+        object[] SelectValues;
+        HashSet<string> EditableColumns = new HashSet<string>();
+        /// <summary>When set, only rows not yet saved may be edited.</summary>
+        protected bool NewRowsOnly;
+
+        public GridForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Loads table from sql into the grid, opening "SystemDB" the first time. Returns false, after
+        /// a message, when the connection or the query failed.
+        /// </summary>
+        protected bool LoadTable(string table, string sql, params object[] values)
+        {
+            TableName = table;
+            SelectCmd = sql;
+            SelectValues = values;
+            if (Table == null && DBConnect.OpenDBConnection("SystemDB") == false)
+            {
+                MessageBox.Show("Fail to connect to database", "Open Connection");
+                return false;
+            }
+            return ReloadTable();
+        }
+
+        protected bool ReloadTable()
+        {
+            if (DBConnect.GetTableRecords(TableName, SelectCmd, ref TableDataset, SelectValues) == false)
+            {
+                MessageBox.Show(DBConnect.ErrMsg, TableName);
+                return false;
+            }
+            Table = TableDataset.Tables[TableName];
+            dataGridView1.DataSource = Table;
+            return true;
+        }
+
+        /// <summary>
+        /// A master table: every column may be edited, and rows added and deleted, unless it is opened
+        /// as a look-up.
+        /// </summary>
+        protected bool LoadMasterTable(string table, bool lookup, string sql, params object[] values)
+        {
+            if (LoadTable(table, sql, values) == false) return false;
+            if (lookup == false)
+            {
+                SetEditable(Table.Columns.Cast<DataColumn>().Select(column => column.ColumnName).ToArray());
+                dataGridView1.AllowUserToAddRows = true;
+                dataGridView1.AllowUserToDeleteRows = true;
+            }
+            return true;
+        }
+
+        /// <summary>Only these columns may be edited; Save writes the changes.</summary>
+        protected void SetEditable(params string[] columns)
+        {
+            EditableColumns = new HashSet<string>(columns, StringComparer.OrdinalIgnoreCase);
+            buttonSave.Visible = true;
+            dataGridView1_DataBindingComplete(null, null);
+        }
+
+        protected void SetAction(string caption)
+        {
+            buttonAction.Text = caption;
+            buttonAction.Visible = true;
+        }
+
+        /// <summary>The data rows of the grid's selected rows.</summary>
+        protected List<DataRow> SelectedRows()
+        {
+            return dataGridView1.SelectedRows.Cast<DataGridViewRow>().Where(row => row.DataBoundItem != null)
+                .Select(row => ((DataRowView)row.DataBoundItem).Row).ToList();
+        }
+
+        protected virtual bool SaveChanges()
+        {
+            return DBConnect.SaveTable(Table);
+        }
+
+        protected virtual void DoAction()
+        {
+        }
+
+        /// <summary>Writes the grid's changes and reloads; a failed save keeps them, after a message.</summary>
+        protected void SaveAndReload()
+        {
+            dataGridView1.EndEdit();
+            BindingContext[Table].EndCurrentEdit();
+            if (SaveChanges()) ReloadTable();
+            else MessageBox.Show(DBConnect.ErrMsg, "Save");
+        }
+
+        private void buttonSave_Click(object sender, EventArgs e)
+        {
+            SaveAndReload();
+        }
+
+        private void buttonAction_Click(object sender, EventArgs e)
+        {
+            DoAction();
+        }
+
+        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            foreach (DataGridViewColumn column in dataGridView1.Columns)
+                column.ReadOnly = EditableColumns.Contains(column.DataPropertyName) == false;
+            dataGridView1.ClearSelection();
+        }
+
+        private void dataGridView1_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
+            DataRowView view = row.DataBoundItem as DataRowView;
+            if (NewRowsOnly) e.Cancel = !(row.IsNewRow || view == null || view.IsNew || view.Row.RowState == DataRowState.Added);
+        }
+
+        private void dataGridView1_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            MessageBox.Show(e.Exception.Message, Text);
+        }
+    }
+}
