@@ -107,14 +107,14 @@ namespace DORVARIX.Tests
         /// <summary>The grid's column of that name, as its rows show it.</summary>
         public static List<string> Column(Form form, string column)
         {
-            return Grid(form).Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => string.Format("{0}", row.Cells[column].Value)).ToList();
+            return Grid(form).Rows.Cast<DataGridViewRow>().Select(row => string.Format("{0}", row.Cells[column].Value)).ToList();
         }
 
-        /// <summary>Types text into a cell as a user does; row -1 is the grid's new row.</summary>
+        /// <summary>Types text into a cell as a user does; row -1 is the last row.</summary>
         public static bool Type(Form form, int row, string column, string text)
         {
             DataGridView grid = Grid(form);
-            grid.CurrentCell = grid.Rows[row < 0 ? grid.NewRowIndex : row].Cells[column];
+            grid.CurrentCell = grid.Rows[row < 0 ? grid.RowCount - 1 : row].Cells[column];
             if (grid.BeginEdit(true) == false) return false;
             grid.EditingControl.Text = text;
             grid.NotifyCurrentCellDirty(true);

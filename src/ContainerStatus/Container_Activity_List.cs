@@ -16,7 +16,7 @@ namespace SolvoRio.IXNEDEX.ROT.ContainerStatus
             Mode = mode;
             SetEditable("ROTNo", "StatusCode", "Remark");
             NewRowsOnly = true;
-            dataGridView1.AllowUserToAddRows = true;
+            buttonAdd.Visible = true;
         }
 
         readonly string Mode;

@@ -17,7 +17,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             Table.Columns["BranchID"].DefaultValue = GlobalParameter.BranchID;
             SetEditable(ListingColumns);
             NewRowsOnly = true;
-            dataGridView1.AllowUserToAddRows = true;
+            buttonAdd.Visible = true;
         }
 
         /// <summary>The type's ROTs of the current branch, as New, Edit and Delete list them.</summary>

@@ -9,6 +9,7 @@ namespace SolvoRio.IXNEDEX.StandardForm
 
         protected System.Windows.Forms.DataGridView dataGridView1;
         protected System.Windows.Forms.ToolStrip toolStrip1;
+        protected System.Windows.Forms.ToolStripButton buttonAdd;
         protected System.Windows.Forms.ToolStripButton buttonSave;
         protected System.Windows.Forms.ToolStripButton buttonAction;
 
@@ -35,6 +36,7 @@ namespace SolvoRio.IXNEDEX.StandardForm
         {
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.buttonAdd = new System.Windows.Forms.ToolStripButton();
             this.buttonSave = new System.Windows.Forms.ToolStripButton();
             this.buttonAction = new System.Windows.Forms.ToolStripButton();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
@@ -55,9 +57,17 @@ namespace SolvoRio.IXNEDEX.StandardForm
             // toolStrip1
             // 
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.buttonAdd,
             this.buttonSave,
             this.buttonAction});
             this.toolStrip1.Name = "toolStrip1";
+            // 
+            // buttonAdd
+            // 
+            this.buttonAdd.Name = "buttonAdd";
+            this.buttonAdd.Text = "Add";
+            this.buttonAdd.Visible = false;
+            this.buttonAdd.Click += new System.EventHandler(this.buttonAdd_Click);
             // 
             // buttonSave
             // 

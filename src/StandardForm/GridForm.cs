@@ -10,7 +10,8 @@ namespace SolvoRio.IXNEDEX.StandardForm
     /// <summary>
     /// The base of the child forms: one table, loaded from a parameterised SELECT into a grid, and a
     /// strip with Save and room for the child's one action. Read-only until the child names the
-    /// columns that may be edited.
+    /// columns that may be edited. Rows are added with the Add button, not the grid's own new row,
+    /// which under Mono loses what is typed into it.
     /// </summary>
     public partial class GridForm : Form
     {
@@ -68,7 +69,7 @@ namespace SolvoRio.IXNEDEX.StandardForm
             if (lookup == false)
             {
                 SetEditable(Table.Columns.Cast<DataColumn>().Select(column => column.ColumnName).ToArray());
-                dataGridView1.AllowUserToAddRows = true;
+                buttonAdd.Visible = true;
                 dataGridView1.AllowUserToDeleteRows = true;
             }
             return true;
@@ -91,8 +92,7 @@ namespace SolvoRio.IXNEDEX.StandardForm
         /// <summary>The data rows of the grid's selected rows.</summary>
         protected List<DataRow> SelectedRows()
         {
-            return dataGridView1.SelectedRows.Cast<DataGridViewRow>().Where(row => row.DataBoundItem != null)
-                .Select(row => ((DataRowView)row.DataBoundItem).Row).ToList();
+            return dataGridView1.SelectedRows.Cast<DataGridViewRow>().Select(row => ((DataRowView)row.DataBoundItem).Row).ToList();
         }
 
         protected virtual bool SaveChanges()
@@ -111,6 +111,12 @@ namespace SolvoRio.IXNEDEX.StandardForm
             BindingContext[Table].EndCurrentEdit();
             if (SaveChanges()) ReloadTable();
             else MessageBox.Show(DBConnect.ErrMsg, "Save");
+        }
+
+        private void buttonAdd_Click(object sender, EventArgs e)
+        {
+            Table.Rows.Add(Table.NewRow());
+            dataGridView1.CurrentCell = dataGridView1.Rows[dataGridView1.RowCount - 1].Cells[0];
         }
 
         private void buttonSave_Click(object sender, EventArgs e)
@@ -132,9 +138,8 @@ namespace SolvoRio.IXNEDEX.StandardForm
 
         private void dataGridView1_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
-            DataRowView view = row.DataBoundItem as DataRowView;
-            if (NewRowsOnly) e.Cancel = !(row.IsNewRow || view == null || view.IsNew || view.Row.RowState == DataRowState.Added);
+            DataRowView view = (DataRowView)dataGridView1.Rows[e.RowIndex].DataBoundItem;
+            if (NewRowsOnly) e.Cancel = view.Row.RowState != DataRowState.Added;
         }
 
         private void dataGridView1_DataError(object sender, DataGridViewDataErrorEventArgs e)
