@@ -63,6 +63,11 @@ namespace DORVARIX.Tests
             Handlers.Enqueue(handler);
         }
 
+        /// <summary>Four ROTs: I1, I2 and E1 of branch BR1, and X1 of BR2; only I1 and X1 have charges.</summary>
+        public const string ROTs = "INSERT INTO ROT (ROTNo, ROTType, BranchID, ROTDate, ContainerNo, StatusCode, Charges, CollectionDate)"
+            + " VALUES ('I1', 'IMPORT', 'BR1', current_date, 'CI1', 'ST1', 100, current_date), ('I2', 'IMPORT', 'BR1', current_date - 1, 'CI2', 'ST1', NULL, NULL),"
+            + " ('E1', 'EXPORT', 'BR1', current_date, 'CE1', 'ST1', NULL, current_date), ('X1', 'IMPORT', 'BR2', current_date, 'CX1', 'ST1', 50, NULL)";
+
         static void AnswerModal(object sender, EventArgs e)
         {
             Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible && !Handled.Contains(form));
@@ -71,8 +76,8 @@ namespace DORVARIX.Tests
             FieldInfo text = modal.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             Messages.Add(text == null ? modal.Text : (string)text.GetValue(modal));
             // A modal form that no test expected is closed, so that no test waits for a click.
-            if (Handlers.Count > 0) Handlers.Dequeue()(modal);
-            else modal.DialogResult = DialogResult.Cancel;
+            // The handler runs from the modal form's own loop, so that a message box it opens is answered too.
+            modal.BeginInvoke(Handlers.Count > 0 ? Handlers.Dequeue() : form => form.DialogResult = DialogResult.Cancel, modal);
         }
 
         /// <summary>The link reached by captions in the group of that page of the ribbon.</summary>

@@ -133,7 +133,6 @@ namespace SolvoRio.IXNEDEX.StandardForm
         {
             foreach (DataGridViewColumn column in dataGridView1.Columns)
                 column.ReadOnly = EditableColumns.Contains(column.DataPropertyName) == false;
-            dataGridView1.ClearSelection();
         }
 
         private void dataGridView1_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
