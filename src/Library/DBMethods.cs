@@ -8,21 +8,22 @@ namespace SolvoRio.Library.DBComponents
 {
     /// <summary>
     /// Every query of the program. Values are passed as parameters: the n-th value is @pn in the SQL.
-    /// A method that fails returns false (or -1) and leaves the reason in ErrMsg.
+    /// A method that fails returns false (or -1) and leaves the reason in ErrMsg. Each call takes a
+    /// connection from Npgsql's pool and gives it back, so that no closed form holds one.
     /// </summary>
     public class DBMethods
     {
-        NpgsqlConnection Connection;
+        string ConnectionString;
         readonly Dictionary<DataTable, NpgsqlDataAdapter> Adapters = new Dictionary<DataTable, NpgsqlDataAdapter>();
         public string ErrMsg = "";
 
-        /// <summary>Opens the connection string of that name in App.config.</summary>
+        /// <summary>Opens the connection string of that name in App.config, for the calls that follow.</summary>
         public bool OpenDBConnection(string connectionName)
         {
             try
             {
-                Connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings[connectionName].ConnectionString);
-                Connection.Open();
+                ConnectionString = ConfigurationManager.ConnectionStrings[connectionName].ConnectionString;
+                using (NpgsqlConnection connection = new NpgsqlConnection(ConnectionString)) connection.Open();
                 return true;
             }
             catch (Exception ex)
@@ -37,7 +38,7 @@ namespace SolvoRio.Library.DBComponents
         {
             try
             {
-                NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(Command(sql, values));
+                NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(Command(new NpgsqlConnection(ConnectionString), sql, values));
                 if (ds.Tables.Contains(table)) ds.Tables[table].Clear();
                 adapter.Fill(ds, table);
                 Adapters[ds.Tables[table]] = adapter;
@@ -52,28 +53,31 @@ namespace SolvoRio.Library.DBComponents
 
         /// <summary>
         /// Writes the added, changed and deleted rows of a table that GetTableRecords loaded back to
-        /// the database, all or none.
+        /// the database, all or none: a failed row rolls the transaction back.
         /// </summary>
         public bool SaveTable(DataTable table)
         {
             NpgsqlDataAdapter adapter = Adapters[table];
-            using (NpgsqlCommandBuilder builder = new NpgsqlCommandBuilder(adapter) { ConflictOption = ConflictOption.OverwriteChanges })
-            using (NpgsqlTransaction transaction = Connection.BeginTransaction())
+            try
             {
-                try
+                using (new NpgsqlCommandBuilder(adapter) { ConflictOption = ConflictOption.OverwriteChanges })
+                using (NpgsqlTransaction transaction = Open(adapter.SelectCommand.Connection).BeginTransaction())
                 {
                     adapter.AcceptChangesDuringUpdate = false;
                     adapter.Update(table);
                     transaction.Commit();
-                    table.AcceptChanges();
-                    return true;
                 }
-                catch (Exception ex)
-                {
-                    ErrMsg = ex.Message;
-                    transaction.Rollback();
-                    return false;
-                }
+                table.AcceptChanges();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                ErrMsg = ex.Message;
+                return false;
+            }
+            finally
+            {
+                adapter.SelectCommand.Connection.Close();
             }
         }
 
@@ -82,7 +86,7 @@ namespace SolvoRio.Library.DBComponents
         {
             try
             {
-                return Command(sql, values).ExecuteNonQuery();
+                using (NpgsqlConnection connection = Open(new NpgsqlConnection(ConnectionString))) return Command(connection, sql, values).ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -91,9 +95,15 @@ namespace SolvoRio.Library.DBComponents
             }
         }
 
-        NpgsqlCommand Command(string sql, object[] values)
+        static NpgsqlConnection Open(NpgsqlConnection connection)
         {
-            NpgsqlCommand command = new NpgsqlCommand(sql, Connection);
+            connection.Open();
+            return connection;
+        }
+
+        static NpgsqlCommand Command(NpgsqlConnection connection, string sql, object[] values)
+        {
+            NpgsqlCommand command = new NpgsqlCommand(sql, connection);
             for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("p" + i, values[i] ?? DBNull.Value);
             return command;
         }
