@@ -59,12 +59,17 @@ namespace DORVARIX.Tests
             string previewed = null;
             UI.OnModal(preview =>
             {
-                previewed = ((PrintPreviewDialog)preview).Document.DocumentName;
+                // Renders the previewed document as the preview does: one page, the ROT's form.
                 preview.Close();
+                PrintDocument document = ((PrintPreviewDialog)preview).Document;
+                var pages = new PreviewPrintController();
+                document.PrintController = pages;
+                document.Print();
+                previewed = document.DocumentName + ", pages: " + pages.GetPreviewPageInfo().Length;
             });
             UI.Select(form, "ROTNo", "I2");
             UI.ClickButton(form, "Print");
-            Assert.Equal("Request Of Transport - IMPORT I2", previewed);
+            Assert.Equal("Request Of Transport - IMPORT I2, pages: 1", previewed);
         }
 
         [Fact]

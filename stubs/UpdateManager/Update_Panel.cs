@@ -11,6 +11,8 @@ namespace SolvoRio.UpdateManager.Update_Notification
         {
             Text = "Update Notification";
             ClientSize = new Size(300, 60);
+            StartPosition = FormStartPosition.Manual;
+            Location = new Point(Screen.PrimaryScreen.WorkingArea.Right - Width, Screen.PrimaryScreen.WorkingArea.Bottom - Height);
             Controls.Add(new Label { Dock = DockStyle.Fill, Text = "Update notification for application " + applId });
         }
     }
