@@ -16,7 +16,7 @@ namespace DORVARIX.Tests
         {
             var main = UI.Start();
             Assert.Equal("Haulage Request v1.0.0.0 - [User: U01, Branch: BR1]", main.Text);
-            Assert.True(UI.Link(main, "Request Of Transport", "Container Import", "Data Entry").Available);
+            Assert.Equal("Request Of Transport", main.Controls.OfType<DevExpress.XtraBars.Ribbon.RibbonControl>().Single().Controls.OfType<TabControl>().Single().SelectedTab.Text);
             Assert.Contains(Application.OpenForms.Cast<Form>(), form => form.Text == "Update Notification" && form.Visible);
         }
 

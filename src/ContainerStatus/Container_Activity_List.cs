@@ -1,7 +1,7 @@
+using System.Data;
 using SolvoRio.IXNEDEX.ROT.ROTModule;
 using SolvoRio.IXNEDEX.StandardForm;
 using SolvoRio.Library_Resources;
-using System.Data;
 
 namespace SolvoRio.IXNEDEX.ROT.ContainerStatus
 {

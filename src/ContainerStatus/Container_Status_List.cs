@@ -1,7 +1,7 @@
-using SolvoRio.IXNEDEX.StandardForm;
-using SolvoRio.Library_Resources;
 using System.Data;
 using System.Linq;
+using SolvoRio.IXNEDEX.StandardForm;
+using SolvoRio.Library_Resources;
 
 namespace SolvoRio.IXNEDEX.ROT.ContainerStatus
 {

@@ -1,9 +1,6 @@
+using System;
 using SolvoRio.IXNEDEX.StandardForm;
 using SolvoRio.Library_Resources;
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 
 namespace SolvoRio.IXNEDEX.ROT.ContainerStatus
 {
@@ -21,11 +18,7 @@ namespace SolvoRio.IXNEDEX.ROT.ContainerStatus
 
         protected override void DoAction()
         {
-            List<DataRow> rows = SelectedRows();
-            if (rows.Count == 0) return;
-            if (MessageBox.Show("Unbind the container of the selected ROT?", Text, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
-            rows.ForEach(row => row["ContainerNo"] = DBNull.Value);
-            SaveAndReload();
+            ChangeSelectedRows("Unbind the container of the selected ROT?", row => row["ContainerNo"] = DBNull.Value);
         }
     }
 }

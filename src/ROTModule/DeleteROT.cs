@@ -1,8 +1,5 @@
 using SolvoRio.IXNEDEX.StandardForm;
 using SolvoRio.Library_Resources;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 
 namespace SolvoRio.IXNEDEX.ROT.ROTModule
 {
@@ -19,11 +16,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
         protected override void DoAction()
         {
-            List<DataRow> rows = SelectedRows();
-            if (rows.Count == 0) return;
-            if (MessageBox.Show("Delete the selected ROT?", "Delete ROT", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
-            rows.ForEach(row => row.Delete());
-            SaveAndReload();
+            ChangeSelectedRows("Delete the selected ROT?", row => row.Delete());
         }
     }
 }

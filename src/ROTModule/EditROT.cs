@@ -1,6 +1,6 @@
+using System.Linq;
 using SolvoRio.IXNEDEX.StandardForm;
 using SolvoRio.Library_Resources;
-using System.Linq;
 
 namespace SolvoRio.IXNEDEX.ROT.ROTModule
 {

@@ -1,8 +1,8 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using System;
 using SolvoRio.Library.DBComponents;
 
 namespace SolvoRio.IXNEDEX.StandardForm
@@ -93,6 +93,18 @@ namespace SolvoRio.IXNEDEX.StandardForm
         protected List<DataRow> SelectedRows()
         {
             return dataGridView1.SelectedRows.Cast<DataGridViewRow>().Select(row => ((DataRowView)row.DataBoundItem).Row).ToList();
+        }
+
+        /// <summary>
+        /// Once the user answers Yes to question, changes each selected row and saves; with nothing
+        /// selected it does nothing.
+        /// </summary>
+        protected void ChangeSelectedRows(string question, Action<DataRow> change)
+        {
+            List<DataRow> rows = SelectedRows();
+            if (rows.Count == 0 || MessageBox.Show(question, Text, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            rows.ForEach(change);
+            SaveAndReload();
         }
 
         protected virtual bool SaveChanges()
