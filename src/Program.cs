@@ -1,5 +1,5 @@
-using System.Windows.Forms;
 using System;
+using System.Windows.Forms;
 using SolvoRio.Library_Resources;
 
 namespace SolvoRio.IXNEDEX.ROT

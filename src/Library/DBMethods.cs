@@ -1,7 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
-using System;
 using Npgsql;
 
 namespace SolvoRio.Library.DBComponents

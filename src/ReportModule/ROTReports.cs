@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing.Printing;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Windows.Forms;
 using SolvoRio.IXNEDEX.StandardForm;
 using SolvoRio.Library_Resources;

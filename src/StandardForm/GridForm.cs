@@ -1,8 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using System;
 using SolvoRio.Library.DBComponents;
 
 namespace SolvoRio.IXNEDEX.StandardForm
