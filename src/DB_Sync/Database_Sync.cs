@@ -14,8 +14,8 @@ namespace SolvoRio.IXNEDEX_ROT.DB_Sync
         public Database_Sync()
         {
             Text = "Database Synchronization Tools";
-            LoadTable("TABLES", "SELECT false AS Sync, table_name::text AS TableName FROM information_schema.tables"
-                + " WHERE table_schema = 'public' AND table_type = 'BASE TABLE' ORDER BY table_name");
+            if (LoadTable("TABLES", "SELECT false AS Sync, table_name::text AS TableName FROM information_schema.tables"
+                + " WHERE table_schema = 'public' AND table_type = 'BASE TABLE' ORDER BY table_name") == false) return;
             SetEditable("Sync");
             buttonSave.Visible = false;
             SetAction("Sync");
