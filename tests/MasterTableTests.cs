@@ -57,6 +57,30 @@ namespace DORVARIX.Tests
         }
 
         [Fact]
+        public void SaveWithACellTheGridCantTakeStoresNothingUntilItIsCorrected()
+        {
+            var main = UI.Start();
+            UI.Click(main, "Master", "Master", "Haulage Rate");
+            Form form = main.ActiveMdiChild;
+            DataGridView grid = UI.Grid(form);
+            UI.ClickButton(form, "Add");
+            UI.Type(form, -1, "AreaCode", "PK");
+            UI.Type(form, -1, "ContSize", "40");
+            grid.CurrentCell = grid.Rows[0].Cells["Rate"];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "abc";
+            grid.NotifyCurrentCellDirty(true);
+            UI.ClickButton(form, "Save");
+            Assert.Single(UI.Messages);
+            Assert.Equal(0L, UI.Scalar("SELECT COUNT(*) FROM HAULAGE_RATE"));
+            Assert.True(grid.IsCurrentCellInEditMode);
+            grid.EditingControl.Text = "12.5";
+            UI.ClickButton(form, "Save");
+            Assert.Single(UI.Messages);
+            Assert.Equal(12.5m, UI.Scalar("SELECT Rate FROM HAULAGE_RATE WHERE AreaCode = 'PK' AND ContSize = '40'"));
+        }
+
+        [Fact]
         public void DepotInfoNeitherShowsNorAddsPickRows()
         {
             var main = UI.Start("3", "INSERT INTO PICK_DELIVERY (InfoType, Code) VALUES ('PICK', 'P1'), ('DEPOT', 'D1')");

@@ -116,10 +116,13 @@ namespace SolvoRio.IXNEDEX.StandardForm
         {
         }
 
-        /// <summary>Writes the grid's changes and reloads; a failed save keeps them, after a message.</summary>
+        /// <summary>
+        /// Writes the grid's changes and reloads; a failed save keeps them, after a message. An edit the
+        /// grid can't take stops it, and the cell stays for the user to correct.
+        /// </summary>
         protected void SaveAndReload()
         {
-            dataGridView1.EndEdit();
+            if (dataGridView1.EndEdit() == false) return;
             BindingContext[Table].EndCurrentEdit();
             if (SaveChanges()) ReloadTable();
             else MessageBox.Show(DBConnect.ErrMsg, "Save");
