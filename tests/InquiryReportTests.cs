@@ -41,10 +41,10 @@ namespace DORVARIX.Tests
         public void InquirySearchesROTNoAndContainerNo()
         {
             Form form = Open(ROT, "Inquiry", "Inquiry", "Import");
-            form.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripTextBox>().Single().Text = "CI2";
+            form.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripComboBox>().Single().Text = "CI2";
             UI.ClickButton(form, "Search");
             Assert.Equal(new[] { "I2" }, UI.Column(form, "ROTNo"));
-            form.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripTextBox>().Single().Text = "nothing";
+            form.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripComboBox>().Single().Text = "nothing";
             UI.ClickButton(form, "Search");
             Assert.Empty(UI.Column(form, "ROTNo"));
         }

@@ -2,7 +2,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 {
     partial class Inquiry
     {
-        private System.Windows.Forms.ToolStripTextBox textSearch;
+        private System.Windows.Forms.ToolStripComboBox textSearch;
 
         #region Windows Form Designer generated code
 
@@ -12,11 +12,12 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         /// </summary>
         private void InitializeComponent()
         {
-            this.textSearch = new System.Windows.Forms.ToolStripTextBox();
+            this.textSearch = new System.Windows.Forms.ToolStripComboBox();
             this.SuspendLayout();
             // 
             // textSearch
             // 
+            this.textSearch.DropDownStyle = System.Windows.Forms.ComboBoxStyle.Simple;
             this.textSearch.Name = "textSearch";
             this.textSearch.Size = new System.Drawing.Size(160, 25);
             this.toolStrip1.Items.Insert(0, this.textSearch);
