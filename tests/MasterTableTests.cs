@@ -73,8 +73,9 @@ namespace DORVARIX.Tests
             UI.ClickButton(form, "Save");
             Assert.Single(UI.Messages);
             Assert.Equal(0L, UI.Scalar("SELECT COUNT(*) FROM HAULAGE_RATE"));
-            Assert.True(grid.IsCurrentCellInEditMode);
-            grid.EditingControl.Text = "12.5";
+            Assert.False(grid.IsCurrentCellInEditMode);
+            Assert.Equal("", UI.Column(form, "Rate")[0]);
+            UI.Type(form, 0, "Rate", "12.5");
             UI.ClickButton(form, "Save");
             Assert.Single(UI.Messages);
             Assert.Equal(12.5m, UI.Scalar("SELECT Rate FROM HAULAGE_RATE WHERE AreaCode = 'PK' AND ContSize = '40'"));

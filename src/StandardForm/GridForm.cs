@@ -118,7 +118,8 @@ namespace SolvoRio.IXNEDEX.StandardForm
 
         /// <summary>
         /// Writes the grid's changes and reloads; a failed save keeps them, after a message. An edit the
-        /// grid can't take stops it, and the cell stays for the user to correct.
+        /// grid can't take stops it: the message is shown once, the edit is dropped and the cell shows its
+        /// former value, to be typed again.
         /// </summary>
         protected void SaveAndReload()
         {
@@ -159,6 +160,7 @@ namespace SolvoRio.IXNEDEX.StandardForm
         private void dataGridView1_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             MessageBox.Show(e.Exception.Message, Text);
+            dataGridView1.CancelEdit();
         }
     }
 }
