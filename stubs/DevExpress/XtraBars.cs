@@ -93,6 +93,8 @@ namespace DevExpress.XtraBars
         {
             ToolStripDropDownButton button = new ToolStripDropDownButton(Caption, LargeGlyph ?? Glyph) { TextImageRelation = TextImageRelation.ImageAboveText };
             foreach (LinkPersistInfo link in LinksPersistInfo) link.Item.AddLinks(button.DropDownItems, true);
+            // Mono leaves the strip's overflow list open after an item of a drop-down inside it is chosen.
+            button.DropDownItemClicked += delegate { if (button.IsOnOverflow) button.Owner.OverflowButton.HideDropDown(); };
             return button;
         }
     }
