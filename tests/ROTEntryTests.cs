@@ -109,6 +109,9 @@ namespace DORVARIX.Tests
             Assert.Equal("E1 CE1 ST3 U01", UI.Scalar("SELECT string_agg(ROTNo || ' ' || ContainerNo || ' ' || StatusCode || ' ' || UserID, ',') FROM CONT_HISTORY"));
             Assert.Equal("ST3", UI.Scalar("SELECT StatusCode FROM ROT WHERE ROTNo = 'E1'"));
             Assert.Equal(new[] { "E1" }, UI.Column(form, "ROTNo"));
+            UI.ClickHeader(form, "HistoryID");
+            UI.ClickButton(form, "Add");
+            Assert.True(UI.Type(form, UI.Grid(form).CurrentCell.RowIndex, "ROTNo", "E1"));
         }
 
         [Theory]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -125,6 +126,15 @@ namespace DORVARIX.Tests
             grid.NotifyCurrentCellDirty(true);
             grid.EndEdit();
             return true;
+        }
+
+        /// <summary>Clicks the header of the grid's column, as a user does to sort by it.</summary>
+        public static void ClickHeader(Form form, string column)
+        {
+            DataGridView grid = Grid(form);
+            Rectangle header = grid.GetCellDisplayRectangle(grid.Rows[0].Cells[column].ColumnIndex, -1, false);
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, header.X + 5, header.Y + 5, 0) });
         }
 
         /// <summary>Selects the grid rows whose column holds value.</summary>

@@ -131,8 +131,9 @@ namespace SolvoRio.IXNEDEX.StandardForm
 
         private void buttonAdd_Click(object sender, EventArgs e)
         {
-            Table.Rows.Add(Table.NewRow());
-            dataGridView1.CurrentCell = dataGridView1.Rows[dataGridView1.RowCount - 1].Cells[0];
+            DataRow row = Table.NewRow();
+            Table.Rows.Add(row);
+            dataGridView1.CurrentCell = dataGridView1.Rows.Cast<DataGridViewRow>().First(view => ((DataRowView)view.DataBoundItem).Row == row).Cells[0];
         }
 
         private void buttonSave_Click(object sender, EventArgs e)
