@@ -82,6 +82,20 @@ namespace DORVARIX.Tests
         }
 
         [Fact]
+        public void AKeyEditedAfterAHeaderClickIsSaved()
+        {
+            var main = UI.Start("3", "INSERT INTO AREA_CODE VALUES ('AA', 'Alpha'), ('PK', 'Port')");
+            UI.Click(main, "Master", "Master", "Area Code");
+            Form form = main.ActiveMdiChild;
+            DataGridView grid = UI.Grid(form);
+            UI.ClickHeader(form, "AreaCode");
+            UI.Type(form, 0, "AreaCode", "QQ");
+            grid.CurrentCell = grid.Rows[1].Cells[0];
+            UI.ClickButton(form, "Save");
+            Assert.Equal("PK,QQ", UI.Scalar("SELECT string_agg(AreaCode, ',' ORDER BY AreaCode) FROM AREA_CODE"));
+        }
+
+        [Fact]
         public void DepotInfoNeitherShowsNorAddsPickRows()
         {
             var main = UI.Start("3", "INSERT INTO PICK_DELIVERY (InfoType, Code) VALUES ('PICK', 'P1'), ('DEPOT', 'D1')");

@@ -148,8 +148,13 @@ namespace SolvoRio.IXNEDEX.StandardForm
 
         private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
+            // An editable column is not sorted by a header click: under Mono the grid fails when an edit
+            // moves its row.
             foreach (DataGridViewColumn column in dataGridView1.Columns)
+            {
                 column.ReadOnly = EditableColumns.Contains(column.DataPropertyName) == false;
+                if (column.ReadOnly == false) column.SortMode = DataGridViewColumnSortMode.NotSortable;
+            }
         }
 
         private void dataGridView1_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
