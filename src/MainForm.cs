@@ -50,8 +50,8 @@ namespace SolvoRio.IXNEDEX.ROT
             // the title reads "Haulage Request v - [...]".
             string ErrMsg = "";
             string Version = GetFileVersion(ref ErrMsg);
-            string age = string.Format("[User: {0}, Branch: {1}]", GlobalParameter.UserID, GlobalParameter.BranchID);
-            this.Text = string.Format("Haulage Request v{0} - {1}", Version, age);
+            string UserInfo = string.Format("[User: {0}, Branch: {1}]", GlobalParameter.UserID, GlobalParameter.BranchID);
+            this.Text = string.Format("Haulage Request v{0} - {1}", Version, UserInfo);
             this.ribbonControl1.SelectedPage = this.ribbonPage1;
 
             // Order matters. SetAccessRight disables and hides the branch selector before
@@ -126,7 +126,7 @@ namespace SolvoRio.IXNEDEX.ROT
             }
             catch (Exception ex)
             {
-                errmsg = ex.Message.ToString();
+                errmsg = ex.Message;
             }
             return AssemblyBuild;
         }
