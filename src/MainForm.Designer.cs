@@ -539,7 +539,7 @@ namespace SolvoRio.IXNEDEX.ROT {
             this.barButtonItem_UserID.Id = 36;
             this.barButtonItem_UserID.LargeGlyph = global::DORVARIX.Properties.Resources.users4;
             this.barButtonItem_UserID.Name = "barButtonItem_UserID";
-            this.barButtonItem_UserID.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick);
+            this.barButtonItem_UserID.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem_UserID_ItemClick);
             // 
             // barButtonItem_ImContListing
             // 
@@ -659,7 +659,7 @@ namespace SolvoRio.IXNEDEX.ROT {
             this.barButtonItem_ContStatUpdate.Id = 57;
             this.barButtonItem_ContStatUpdate.LargeGlyph = global::DORVARIX.Properties.Resources.folder_document;
             this.barButtonItem_ContStatUpdate.Name = "barButtonItem_ContStatUpdate";
-            this.barButtonItem_ContStatUpdate.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick_1);
+            this.barButtonItem_ContStatUpdate.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem_ContStatUpdate_ItemClick);
             // 
             // barButtonItem13
             // 
@@ -707,7 +707,7 @@ namespace SolvoRio.IXNEDEX.ROT {
             this.barButtonItem_ContainerCollect_Import.Id = 69;
             this.barButtonItem_ContainerCollect_Import.LargeGlyph = global::DORVARIX.Properties.Resources.note;
             this.barButtonItem_ContainerCollect_Import.Name = "barButtonItem_ContainerCollect_Import";
-            this.barButtonItem_ContainerCollect_Import.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem15_ItemClick);
+            this.barButtonItem_ContainerCollect_Import.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem_ContainerCollect_Import_ItemClick);
             // 
             // barSubItem_ContainerCollect
             // 

@@ -298,11 +298,7 @@ namespace SolvoRio.IXNEDEX.ROT
             if (ltrue == true) FormControl.OpenWinForm(this, "Reports - Export", ref SelectedForm);
         }
 
-        /// <summary>
-        /// Wired to barButtonItem_UserID (User Account), not to barButtonItem9. barButtonItem9 has
-        /// no click handler.
-        /// </summary>
-        private void barButtonItem9_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void barButtonItem_UserID_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Form SelectedForm = new SolvoRio.Transport.TableCenter.UserAccount(ref ltrue);
             if (ltrue == true) FormControl.OpenWinForm(this, "User Account", ref SelectedForm);
@@ -427,10 +423,7 @@ namespace SolvoRio.IXNEDEX.ROT
             }
         }
 
-        /// <summary>
-        /// Wired to barButtonItem_ContStatUpdate ("Container Status Update").
-        /// </summary>
-        private void barButtonItem9_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void barButtonItem_ContStatUpdate_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Form SelectedForm = new Container_Status_List("IMPORT", ref ltrue);
             if (ltrue == true)
@@ -492,10 +485,7 @@ namespace SolvoRio.IXNEDEX.ROT
             LoadHomePage();
         }
 
-        /// <summary>
-        /// Wired to barButtonItem_ContainerCollect_Import.
-        /// </summary>
-        private void barButtonItem15_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void barButtonItem_ContainerCollect_Import_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Form SelectedForm = new SolvoRio.IXNEDEX.ROT.ReportModule.JobListing("IMPORT", ref ltrue);
             if (ltrue == true)
